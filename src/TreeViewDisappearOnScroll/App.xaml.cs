@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace TreeViewDisappearOnScroll
+{
+    public partial class App : Application
+    {
+    }
+}
