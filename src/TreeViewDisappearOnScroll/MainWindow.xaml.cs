@@ -18,8 +18,7 @@ namespace TreeViewDisappearOnScroll
         {
             InitializeComponent();
 
-            IEnumerable<Something> items = Enumerable.Range(1, 20).Select(i => new Something() { Title = "Parent " + i, Children = Enumerable.Range(1, 20).Select(j => new Something() { Title = "Child " + j }).ToList() } );
-            treeView.ItemsSource = items;
+            treeView.ItemsSource = Enumerable.Range(1, 20).Select(i => new Something() { Title = "Parent " + i, Children = Enumerable.Range(1, 20).Select(j => new Something() { Title = "Child " + j }).ToList() } );
         }
     }
 
